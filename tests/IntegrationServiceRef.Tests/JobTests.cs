@@ -51,7 +51,8 @@ namespace IntegrationServiceRef.Tests {
                 var status = calls.Status[by](client, session, keys[by]);
                 Assert.Equal((1, "PROCESSED"), (status.StateCode, status.StateName));
             }
-            Assert.Equal((0, "UNKNOWN"), (calls.Status[0](client, session, NewId()).StateCode, calls.Status[0](client, session, NewId()).StateName));
+            var unknown = calls.Status[0](client, session, NewId());
+            Assert.Equal((0, "UNKNOWN"), (unknown.StateCode, unknown.StateName));
         }
 
         [Theory, MemberData(nameof(DocumentCalls.Kinds), MemberType = typeof(DocumentCalls))]
