@@ -198,7 +198,7 @@ namespace Global.Test.EArchive.ConsoleTestCustomer.IntegrationServiceRef {
         System.Threading.Tasks.Task<TransferQueryResult> GetTransferSelfEmploymentFileStatusAsync(string sessionCode, string transferFileUniqueId);
         
         [System.ServiceModel.OperationContractAttribute(Action="GetTransferSelfEmploymentFileStatusWithIntegrationCode", ReplyAction="GetTransferSelfEmploymentFileStatusWithIntegrationCode")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Global.Test.EArchive.ConsoleTestCustomer.IntegrationServiceRef.WelvorioServiceFault), Action="GetTransferFileStatusWithIntegrationCode", Name="WelvorioServiceFault")]
+        [System.ServiceModel.FaultContractAttribute(typeof(Global.Test.EArchive.ConsoleTestCustomer.IntegrationServiceRef.WelvorioServiceFault), Action="GetTransferSelfEmploymentFileStatusWithIntegrationCode", Name="WelvorioServiceFault")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         TransferQueryResult GetTransferSelfEmploymentFileStatusWithIntegrationCode(string sessionCode, string uniqueIntegrationCode);
         

@@ -124,7 +124,7 @@ namespace Global.Test.EArchive.IntegrationServiceStandIn {
         }
 
         private ArchivedDocument Find(Func<ArchivedDocument, bool> match) {
-            lock (gate) return documents.FirstOrDefault(match);
+            lock (gate) return documents.LastOrDefault(match);
         }
 
         private T Status<T>(string sessionCode, Func<ArchivedDocument, bool> match, bool transfer = false) where T : QueryResultBase, new() {
@@ -140,13 +140,13 @@ namespace Global.Test.EArchive.IntegrationServiceStandIn {
         private string[] UuidList(string sessionCode, DocumentKind kind, string customerRegisterNumber, DateTime dtStartIssueTime, DateTime dtEndIssueTime) {
             CheckSession(sessionCode);
             lock (gate) return documents.Where(d => d.Kind == kind && d.State != DocumentState.Failed && d.CustomerRegisterNumber == customerRegisterNumber
-                && d.IssueDate.Date >= dtStartIssueTime.Date && d.IssueDate.Date <= dtEndIssueTime.Date).Select(d => d.Uuid).ToArray();
+                && d.IssueDate.Date >= dtStartIssueTime.Date && d.IssueDate.Date <= dtEndIssueTime.Date).Select(d => d.Uuid).Distinct().ToArray();
         }
 
         private OperationResult Cancel(string sessionCode, DocumentKind kind, Func<ArchivedDocument, bool> match) {
             CheckSession(sessionCode);
             lock (gate) {
-                var document = documents.FirstOrDefault(d => d.Kind == kind && match(d));
+                var document = documents.LastOrDefault(d => d.Kind == kind && match(d));
                 if (document?.State != DocumentState.Processed) return new OperationResult { IsCompleted = false, Description = document == null ? "No such document." : $"The document is {document.State.ToString().ToLowerInvariant()}; only a processed one is cancelled." };
                 document.State = DocumentState.Cancelled;
                 document.Reason = "The document was cancelled.";

@@ -71,6 +71,18 @@ namespace IntegrationServiceRef.Tests {
         }
 
         [Fact]
+        public void StatusAndCancel_OfAFailedInvoiceSentAgainFixed_TakeTheNewTransfer() {
+            using var client = standIn.Client();
+            var session = client.Login(standIn.UserName, standIn.Password);
+            var uuid = NewId();
+            client.TransferSalesInvoiceFile(session, File<EArchiveTransferFile>(Invoice(uuid, NewId(), issueDate: "2026-13-01")));
+            Assert.Equal("FAILED", client.GetSalesInvoiceStatusWithInvoiceUUID(session, uuid).StateName);
+            client.TransferSalesInvoiceFile(session, File<EArchiveTransferFile>(Invoice(uuid, NewId())));
+            Assert.Equal("PROCESSED", client.GetSalesInvoiceStatusWithInvoiceUUID(session, uuid).StateName);
+            Assert.True(client.CancelSalesInvoiceWithInvoiceUUID(session, System.DateTime.Now, uuid).IsCompleted);
+        }
+
+        [Fact]
         public void Download_AsHtmlOrOfAnUnknownDocument_IsNotReady() {
             using var client = standIn.Client();
             var session = client.Login(standIn.UserName, standIn.Password);

@@ -94,7 +94,9 @@ namespace IntegrationServiceRef.Tests {
                 var transfer = DocumentCalls.ByKind[okc ? "OkcInvoice" : "SalesInvoice"].Transfer;
                 var customer = NewId();
                 string first = NewId(), last = NewId();
-                transfer(client, session, Invoice(first, NewId(), "2025-03-01", customer), null);
+                var firstXml = Invoice(first, NewId(), "2025-03-01", customer);
+                transfer(client, session, firstXml, null);
+                transfer(client, session, firstXml, null);
                 transfer(client, session, Invoice(last, NewId(), "2025-03-31", customer), null);
                 transfer(client, session, Invoice(NewId(), NewId(), "2025-04-01", customer), null);
                 transfer(client, session, Invoice(NewId(), NewId(), "2025-03-15", NewId()), null);
